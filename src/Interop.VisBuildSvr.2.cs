@@ -576,6 +576,72 @@ namespace VisBuildSvr {
     
     
     /// <summary>
+    /// The BuilderEvents_Event events, each joined to its add and remove method, and the cleanup that
+    /// Dispose runs.
+    /// </summary>
+    internal sealed partial class BuilderEvents_EventProvider {
+        
+        #region BuilderEvents_Event
+        event VisBuildSvr.BuilderEvents_BuildStartingEventHandler VisBuildSvr.BuilderEvents_Event.BuildStarting {
+            add { add_BuildStarting(value); }
+            remove { remove_BuildStarting(value); }
+        }
+        
+        event VisBuildSvr.BuilderEvents_BuildDoneEventHandler VisBuildSvr.BuilderEvents_Event.BuildDone {
+            add { add_BuildDone(value); }
+            remove { remove_BuildDone(value); }
+        }
+        
+        event VisBuildSvr.BuilderEvents_StepStartingEventHandler VisBuildSvr.BuilderEvents_Event.StepStarting {
+            add { add_StepStarting(value); }
+            remove { remove_StepStarting(value); }
+        }
+        
+        event VisBuildSvr.BuilderEvents_StepStartedEventHandler VisBuildSvr.BuilderEvents_Event.StepStarted {
+            add { add_StepStarted(value); }
+            remove { remove_StepStarted(value); }
+        }
+        
+        event VisBuildSvr.BuilderEvents_StepDoneEventHandler VisBuildSvr.BuilderEvents_Event.StepDone {
+            add { add_StepDone(value); }
+            remove { remove_StepDone(value); }
+        }
+        
+        event VisBuildSvr.BuilderEvents_BuildMessageEventHandler VisBuildSvr.BuilderEvents_Event.BuildMessage {
+            add { add_BuildMessage(value); }
+            remove { remove_BuildMessage(value); }
+        }
+        
+        #endregion
+        
+        #region Finalization
+        /// <summary>
+        /// Unadvises every sink still listed and releases the connection point, as the last remove
+        /// does. Not a destructor, because Dispose calls it; it lets no exception out.
+        /// </summary>
+        private void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    foreach (VisBuildSvr.BuilderEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        #endregion
+    }
+    
+    
+    /// <summary>
     /// EventProvider class, TypeLibrary: server event handler implementation.
     /// </summary>
     internal sealed partial class ApplicationEvents_EventProvider : VisBuildSvr.ApplicationEvents_Event, System.IDisposable {
@@ -1093,5 +1159,71 @@ namespace VisBuildSvr {
         }
         #endregion
     } // End of ApplicationEvents_EventProvider class
+    
+    
+    /// <summary>
+    /// The ApplicationEvents_Event events, each joined to its add and remove method, and the cleanup that
+    /// Dispose runs.
+    /// </summary>
+    internal sealed partial class ApplicationEvents_EventProvider {
+        
+        #region ApplicationEvents_Event
+        event VisBuildSvr.ApplicationEvents_ProjectModifiedEventHandler VisBuildSvr.ApplicationEvents_Event.ProjectModified {
+            add { add_ProjectModified(value); }
+            remove { remove_ProjectModified(value); }
+        }
+        
+        event VisBuildSvr.ApplicationEvents_PromptMacroValueEventHandler VisBuildSvr.ApplicationEvents_Event.PromptMacroValue {
+            add { add_PromptMacroValue(value); }
+            remove { remove_PromptMacroValue(value); }
+        }
+        
+        event VisBuildSvr.ApplicationEvents_MacroModifiedEventHandler VisBuildSvr.ApplicationEvents_Event.MacroModified {
+            add { add_MacroModified(value); }
+            remove { remove_MacroModified(value); }
+        }
+        
+        event VisBuildSvr.ApplicationEvents_ProjectSavedEventHandler VisBuildSvr.ApplicationEvents_Event.ProjectSaved {
+            add { add_ProjectSaved(value); }
+            remove { remove_ProjectSaved(value); }
+        }
+        
+        event VisBuildSvr.ApplicationEvents_GlobalSubroutineStepsLoadedEventHandler VisBuildSvr.ApplicationEvents_Event.GlobalSubroutineStepsLoaded {
+            add { add_GlobalSubroutineStepsLoaded(value); }
+            remove { remove_GlobalSubroutineStepsLoaded(value); }
+        }
+        
+        event VisBuildSvr.ApplicationEvents_PromptPasswordEventHandler VisBuildSvr.ApplicationEvents_Event.PromptPassword {
+            add { add_PromptPassword(value); }
+            remove { remove_PromptPassword(value); }
+        }
+        
+        #endregion
+        
+        #region Finalization
+        /// <summary>
+        /// Unadvises every sink still listed and releases the connection point, as the last remove
+        /// does. Not a destructor, because Dispose calls it; it lets no exception out.
+        /// </summary>
+        private void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    foreach (VisBuildSvr.ApplicationEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        #endregion
+    }
 } // End of VisBuildSvr namespace. Now returning to global space...
 #pragma warning restore 1591

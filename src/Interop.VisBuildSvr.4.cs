@@ -4,6 +4,33 @@ namespace VisBuildSvr
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
+    public interface Application
+    {
+    }
+    
+    public enum BuildCompletionStatusEnum
+    {
+    }
+    
+    public interface Builder
+    {
+    }
+    
+    public interface ILogger
+    {
+        void Initialize(Builder Builder, Application appobj);
+        
+        void Dispose();
+    }
+    
+    public enum LogLevelEnum
+    {
+    }
+    
+    public enum ModificationTypeEnum
+    {
+    }
+    
     [Guid("819512B9-4B22-49D3-A7AA-08523D1875D2")]
     public enum ScriptTypeEnum
     {
@@ -40,6 +67,10 @@ namespace VisBuildSvr
         vbldStepCount = 4
     }
     
+    public interface TextLogger : ILogger
+    {
+    }
+    
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("94ADB274-7BEC-4961-B88B-3F5345A7D8C3")]
@@ -60,6 +91,10 @@ namespace VisBuildSvr
         vbldUndefEmpty = 1,
         vbldUndefError = 2,
         vbldUndefLeave = 3
+    }
+    
+    public interface XMLLogger : ILogger
+    {
     }
     
     [ComImport()]

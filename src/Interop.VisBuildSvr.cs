@@ -157,6 +157,102 @@ namespace VisBuildSvr
         }
     }
 
+    [ComImport, Guid("BE8D0342-46F9-4BAA-81A1-353178638039")]
+    public interface BuilderEvents
+    {
+        void BuildStarting();
+
+        void BuildDone(BuildCompletionStatusEnum status);
+
+        void StepStarting(IStep step, ref bool cancel);
+
+        void StepStarted(IStep step);
+
+        void StepDone(IStep step);
+
+        void BuildMessage(string message, LogLevelEnum level);
+    }
+
+    [ComImport, Guid("572374B6-36C6-4705-A876-C695C9EAD176")]
+    public interface ApplicationEvents
+    {
+        void ProjectModified();
+
+        void PromptMacroValue(string macroName, ref bool handled, ref string value);
+
+        void MacroModified(IMacro macro, ModificationTypeEnum modificationType);
+
+        void ProjectSaved();
+
+        void GlobalSubroutineStepsLoaded();
+
+        void PromptPassword(ref string password);
+    }
+
+    public delegate void BuilderEvents_BuildStartingEventHandler();
+
+    public delegate void BuilderEvents_BuildDoneEventHandler(BuildCompletionStatusEnum status);
+
+    public delegate void BuilderEvents_StepStartingEventHandler(IStep step, ref bool cancel);
+
+    public delegate void BuilderEvents_StepStartedEventHandler(IStep step);
+
+    public delegate void BuilderEvents_StepDoneEventHandler(IStep step);
+
+    public delegate void BuilderEvents_BuildMessageEventHandler(string message, LogLevelEnum level);
+
+    public delegate void ApplicationEvents_ProjectModifiedEventHandler();
+
+    public delegate void ApplicationEvents_PromptMacroValueEventHandler(string macroName, ref bool handled, ref string value);
+
+    public delegate void ApplicationEvents_MacroModifiedEventHandler(IMacro macro, ModificationTypeEnum modificationType);
+
+    public delegate void ApplicationEvents_ProjectSavedEventHandler();
+
+    public delegate void ApplicationEvents_GlobalSubroutineStepsLoadedEventHandler();
+
+    public delegate void ApplicationEvents_PromptPasswordEventHandler(ref string password);
+
+    [ComEventInterface(typeof(BuilderEvents), typeof(BuilderEvents_EventProvider))]
+    public interface BuilderEvents_Event
+    {
+        event BuilderEvents_BuildStartingEventHandler BuildStarting;
+
+        event BuilderEvents_BuildDoneEventHandler BuildDone;
+
+        event BuilderEvents_StepStartingEventHandler StepStarting;
+
+        event BuilderEvents_StepStartedEventHandler StepStarted;
+
+        event BuilderEvents_StepDoneEventHandler StepDone;
+
+        event BuilderEvents_BuildMessageEventHandler BuildMessage;
+    }
+
+    [ComEventInterface(typeof(ApplicationEvents), typeof(ApplicationEvents_EventProvider))]
+    public interface ApplicationEvents_Event
+    {
+        event ApplicationEvents_ProjectModifiedEventHandler ProjectModified;
+
+        event ApplicationEvents_PromptMacroValueEventHandler PromptMacroValue;
+
+        event ApplicationEvents_MacroModifiedEventHandler MacroModified;
+
+        event ApplicationEvents_ProjectSavedEventHandler ProjectSaved;
+
+        event ApplicationEvents_GlobalSubroutineStepsLoadedEventHandler GlobalSubroutineStepsLoaded;
+
+        event ApplicationEvents_PromptPasswordEventHandler PromptPassword;
+    }
+
+    public interface IStep
+    {
+    }
+
+    public interface IMacro
+    {
+    }
+
     [GuidAttribute("8F020450-CF2F-4E25-86E2-1C5A712BAB54")]
     public enum AppCreateContextEnum
     {
