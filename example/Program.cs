@@ -95,12 +95,12 @@ namespace VisBuildSvr.Example
             builder.BuildMessage -= onMessage;
             server.Raise<BuilderEvents>(sink => sink.BuildMessage("not printed", (LogLevelEnum)0));
             builder.BuildMessage -= onMessage;
-            Console.WriteLine("cookies advised: builder [" + string.Join(", ", server.Cookies(typeof(BuilderEvents)))
-                + "], application [" + string.Join(", ", server.Cookies(typeof(ApplicationEvents))) + "]");
+            Func<string> advised = () => "builder [" + string.Join(", ", server.Cookies(typeof(BuilderEvents)))
+                + "], application [" + string.Join(", ", server.Cookies(typeof(ApplicationEvents))) + "]";
+            Console.WriteLine("cookies advised: " + advised());
             ((IDisposable)builder).Dispose();
             ((IDisposable)application).Dispose();
-            Console.WriteLine("after Dispose: builder [" + string.Join(", ", server.Cookies(typeof(BuilderEvents)))
-                + "], application [" + string.Join(", ", server.Cookies(typeof(ApplicationEvents))) + "]");
+            Console.WriteLine("after Dispose: " + advised());
             return 0;
         }
     }
