@@ -564,11 +564,11 @@ namespace VisBuildSvr {
         /// Releases the provider through its finalization cleanup on demand.
         /// </summary>
         public void Dispose() {
-            // Calls Finalize directly, so the cleanup runs now rather than when the collector gets
-            // to the object.
+            // Calls Finalize; the class has no finalizer, so a provider that is never disposed
+            // keeps advised every sink whose handler was not removed.
             Finalize();
-            // Tells the garbage collector not to run this object's finalizer again, so the cleanup
-            // happens once.
+            // With no finalizer there is nothing to suppress; a second Dispose finds the connection
+            // point null, so the cleanup happens once.
             System.GC.SuppressFinalize(this);
         }
         #endregion
@@ -1148,13 +1148,13 @@ namespace VisBuildSvr {
         }
         
         /// <summary>
-        /// Disposal runs the finalization cleanup directly instead of waiting for the collector.
+        /// Disposal runs the finalization cleanup; nothing else does, as the class has no finalizer.
         /// </summary>
         public void Dispose() {
             // Calls Finalize now, on the disposing thread.
             Finalize();
-            // Stops the collector from finalizing this object again, so the cleanup runs only
-            // once.
+            // With no finalizer there is nothing to suppress; a second Dispose finds the connection
+            // point null, so the cleanup runs only once.
             System.GC.SuppressFinalize(this);
         }
         #endregion
