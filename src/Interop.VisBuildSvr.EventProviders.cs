@@ -45,7 +45,7 @@ namespace VisBuildSvr {
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             // Assigning the field here is what marks the provider as connected; every add method
             // tests it for null to decide whether Init must run.
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            m_ConnectionPoint = tmpConnectionPoint;
             // A new list is made on every Init because the last remove sets it to null; the add
             // methods rely on it being non-null whenever m_ConnectionPoint is.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -682,7 +682,7 @@ namespace VisBuildSvr {
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             // Assigning this field marks the provider as connected for the add methods' null
             // checks.
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            m_ConnectionPoint = tmpConnectionPoint;
             // A new list on every connect, since the last remove sets it to null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
