@@ -36,10 +36,9 @@ namespace VisBuildSvr {
         private void Init() {
             // Init members.
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
-            // Guid(byte[]) takes exactly 16 bytes in its own byte order; the result must name the
-            // source interface the server's container exposes, or FindConnectionPoint fails and no
-            // handler of this provider can ever be attached.
-            System.Guid tmpIID = new System.Guid(new byte[] { 0x42, 3, 0x8d, 0xbe, 0xf9, 70, 170, 0x4b, 0x81, 0xa1, 0x35, 0x31, 120, 0x63, 0x80, 0x39 });
+            // The IID of the BuilderEvents source interface; the server's container must expose it,
+            // or FindConnectionPoint fails and no handler of this provider can ever be attached.
+            System.Guid tmpIID = typeof(VisBuildSvr.BuilderEvents).GUID;
             // If the lookup throws, Init exits before either field is assigned, so both stay null
             // and the next add simply tries the lookup again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
@@ -673,10 +672,9 @@ namespace VisBuildSvr {
         private void Init() {
             // Init members.
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
-            // A different 16-byte IID than the builder provider's, naming the application event
-            // interface on the server's container; it must match exactly or FindConnectionPoint
-            // fails.
-            System.Guid tmpIID = new System.Guid(new byte[] { 0xb6, 0x74, 0x23, 0x57, 0xc6, 0x36, 5, 0x47, 0xa8, 0x76, 0xc6, 0x95, 0xc9, 0xea, 0xd1, 0x76 });
+            // The IID of the ApplicationEvents source interface; the server's container must expose
+            // it, or FindConnectionPoint fails.
+            System.Guid tmpIID = typeof(VisBuildSvr.ApplicationEvents).GUID;
             // If the lookup throws, neither field below is assigned, so the provider stays
             // unconnected and a later add retries.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
