@@ -72,15 +72,12 @@ namespace VisBuildSvr {
                 }
                 // Init the EventSinkHelper.
                 VisBuildSvr.BuilderEvents_SinkHelper tmpSink = new VisBuildSvr.BuilderEvents_SinkHelper();
-                // Filled by Advise; the zero is only a starting value for the out parameter.
-                int tmpCookie = 0;
                 // Each handler gets its own sink and its own connection, so the server holds one
                 // advise per handler; adding the same delegate twice creates two sinks with two
                 // different cookies.
-                m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
                 // The cookie is the only way back to this connection; the matching remove method
                 // passes it to Unadvise.
-                tmpSink.m_dwCookie = tmpCookie;
+                m_ConnectionPoint.Advise(tmpSink, out tmpSink.m_dwCookie);
                 // The remove methods find this sink again by this one delegate field alone, so it
                 // must be the field for the event being added.
                 tmpSink.m_BuildStartingDelegate = handler;
@@ -178,11 +175,9 @@ namespace VisBuildSvr {
                 }
                 // Init the EventSinkHelper.
                 VisBuildSvr.BuilderEvents_SinkHelper tmpSink = new VisBuildSvr.BuilderEvents_SinkHelper();
-                int tmpCookie = 0;
                 // Advise comes before the delegate is stored on the sink; the cookie it returns is
                 // what remove_BuildDone later hands back to Unadvise.
-                m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-                tmpSink.m_dwCookie = tmpCookie;
+                m_ConnectionPoint.Advise(tmpSink, out tmpSink.m_dwCookie);
                 // remove_BuildDone matches on this field only, so a BuildDone handler cannot be
                 // removed through another event's remove method.
                 tmpSink.m_BuildDoneDelegate = handler;
@@ -260,11 +255,9 @@ namespace VisBuildSvr {
                 }
                 // Init the EventSinkHelper.
                 VisBuildSvr.BuilderEvents_SinkHelper tmpSink = new VisBuildSvr.BuilderEvents_SinkHelper();
-                int tmpCookie = 0;
                 // One advise per handler: two StepStarting handlers mean two sinks and two cookies
                 // at the server.
-                m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-                tmpSink.m_dwCookie = tmpCookie;
+                m_ConnectionPoint.Advise(tmpSink, out tmpSink.m_dwCookie);
                 tmpSink.m_StepStartingDelegate = handler;
                 // The list owns the only reference to the sink kept by this provider, and the
                 // remove method reaches it only through this list.
@@ -337,11 +330,9 @@ namespace VisBuildSvr {
                 }
                 // Init the EventSinkHelper.
                 VisBuildSvr.BuilderEvents_SinkHelper tmpSink = new VisBuildSvr.BuilderEvents_SinkHelper();
-                int tmpCookie = 0;
                 // The server assigns the cookie here; it differs for every sink, which lets
                 // Unadvise disconnect one sink without touching others.
-                m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-                tmpSink.m_dwCookie = tmpCookie;
+                m_ConnectionPoint.Advise(tmpSink, out tmpSink.m_dwCookie);
                 // The StepStarted field is set after Advise, so only a successfully advised sink
                 // ever carries a delegate in the list.
                 tmpSink.m_StepStartedDelegate = handler;
@@ -411,11 +402,9 @@ namespace VisBuildSvr {
                 }
                 // Init the EventSinkHelper.
                 VisBuildSvr.BuilderEvents_SinkHelper tmpSink = new VisBuildSvr.BuilderEvents_SinkHelper();
-                int tmpCookie = 0;
                 // The sink is connected first and recorded second, so a failed Advise leaves the
                 // list exactly as it was.
-                m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-                tmpSink.m_dwCookie = tmpCookie;
+                m_ConnectionPoint.Advise(tmpSink, out tmpSink.m_dwCookie);
                 // remove_StepDone compares against this field, so the same delegate must be passed
                 // there to disconnect it.
                 tmpSink.m_StepDoneDelegate = handler;
@@ -487,11 +476,9 @@ namespace VisBuildSvr {
                 }
                 // Init the EventSinkHelper.
                 VisBuildSvr.BuilderEvents_SinkHelper tmpSink = new VisBuildSvr.BuilderEvents_SinkHelper();
-                int tmpCookie = 0;
                 // Each BuildMessage handler is advised on its own, so each has its own cookie and
                 // can be removed independently.
-                m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-                tmpSink.m_dwCookie = tmpCookie;
+                m_ConnectionPoint.Advise(tmpSink, out tmpSink.m_dwCookie);
                 // Only this field is set on the new sink; remove_BuildMessage searches the list by
                 // it.
                 tmpSink.m_BuildMessageDelegate = handler;
@@ -704,11 +691,9 @@ namespace VisBuildSvr {
                 }
                 // Init the EventSinkHelper.
                 VisBuildSvr.ApplicationEvents_SinkHelper tmpSink = new VisBuildSvr.ApplicationEvents_SinkHelper();
-                int tmpCookie = 0;
                 // One sink and one advise per handler, so the same delegate added twice is
                 // connected twice.
-                m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-                tmpSink.m_dwCookie = tmpCookie;
+                m_ConnectionPoint.Advise(tmpSink, out tmpSink.m_dwCookie);
                 // remove_ProjectModified finds the sink again by this field only.
                 tmpSink.m_ProjectModifiedDelegate = handler;
                 // Recorded only after Advise has succeeded.
@@ -785,10 +770,8 @@ namespace VisBuildSvr {
                 }
                 // Init the EventSinkHelper.
                 VisBuildSvr.ApplicationEvents_SinkHelper tmpSink = new VisBuildSvr.ApplicationEvents_SinkHelper();
-                int tmpCookie = 0;
                 // The returned cookie ties this sink to its connection and is needed for Unadvise.
-                m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-                tmpSink.m_dwCookie = tmpCookie;
+                m_ConnectionPoint.Advise(tmpSink, out tmpSink.m_dwCookie);
                 // This field is what remove_PromptMacroValue compares against.
                 tmpSink.m_PromptMacroValueDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSink);
@@ -858,10 +841,8 @@ namespace VisBuildSvr {
                 }
                 // Init the EventSinkHelper.
                 VisBuildSvr.ApplicationEvents_SinkHelper tmpSink = new VisBuildSvr.ApplicationEvents_SinkHelper();
-                int tmpCookie = 0;
                 // Advise before storing the delegate, so a failed Advise records no sink.
-                m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-                tmpSink.m_dwCookie = tmpCookie;
+                m_ConnectionPoint.Advise(tmpSink, out tmpSink.m_dwCookie);
                 // The remove method finds the sink by this field, so it needs an equal delegate.
                 tmpSink.m_MacroModifiedDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSink);
@@ -931,11 +912,9 @@ namespace VisBuildSvr {
                 }
                 // Init the EventSinkHelper.
                 VisBuildSvr.ApplicationEvents_SinkHelper tmpSink = new VisBuildSvr.ApplicationEvents_SinkHelper();
-                int tmpCookie = 0;
                 // Each ProjectSaved handler gets its own cookie, so removing one leaves another
                 // equal one still connected.
-                m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-                tmpSink.m_dwCookie = tmpCookie;
+                m_ConnectionPoint.Advise(tmpSink, out tmpSink.m_dwCookie);
                 // Matched by remove_ProjectSaved through this field only.
                 tmpSink.m_ProjectSavedDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSink);
@@ -1004,11 +983,9 @@ namespace VisBuildSvr {
                 }
                 // Init the EventSinkHelper.
                 VisBuildSvr.ApplicationEvents_SinkHelper tmpSink = new VisBuildSvr.ApplicationEvents_SinkHelper();
-                int tmpCookie = 0;
                 // A separate advise per handler; the server sees one connection for each
                 // registered delegate.
-                m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-                tmpSink.m_dwCookie = tmpCookie;
+                m_ConnectionPoint.Advise(tmpSink, out tmpSink.m_dwCookie);
                 // remove_GlobalSubroutineStepsLoaded compares only this field.
                 tmpSink.m_GlobalSubroutineStepsLoadedDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSink);
@@ -1076,10 +1053,8 @@ namespace VisBuildSvr {
                 }
                 // Init the EventSinkHelper.
                 VisBuildSvr.ApplicationEvents_SinkHelper tmpSink = new VisBuildSvr.ApplicationEvents_SinkHelper();
-                int tmpCookie = 0;
                 // The cookie identifies this sink's connection for the later Unadvise.
-                m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-                tmpSink.m_dwCookie = tmpCookie;
+                m_ConnectionPoint.Advise(tmpSink, out tmpSink.m_dwCookie);
                 // Only this field is set on the sink; remove_PromptPassword searches by it.
                 tmpSink.m_PromptPasswordDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSink);
