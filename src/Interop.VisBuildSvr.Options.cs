@@ -3,7 +3,7 @@ namespace VisBuildSvr
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
-    [ComImport, TypeLibType((short) 4288), Guid("C3C06D52-D246-46B9-9784-B2C71C1B7923")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("C3C06D52-D246-46B9-9784-B2C71C1B7923")]
     public interface IOptions
     {
         [DispId(0x60020000)]
@@ -71,16 +71,16 @@ namespace VisBuildSvr
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020039)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string FindAssociatedExe([MarshalAs(UnmanagedType.BStr), In] string ext, [MarshalAs(UnmanagedType.BStr), In] string verb = "");
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002003a), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002003a), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string MSBuildExe();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002003b), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002003b), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string DotNetDir();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002003c), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002003c), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string DotNetSDKBinDir([MarshalAs(UnmanagedType.BStr), In] string exe = "");
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002003d), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002003d), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string RegReadHKLM32([MarshalAs(UnmanagedType.BStr), In] string key, [MarshalAs(UnmanagedType.BStr), In] string Value);
         [DispId(0x6002003e)]
@@ -139,7 +139,7 @@ namespace VisBuildSvr
         string PsExecCmd { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020072)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020072)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x60020074)]
         int MaxDefaultPropertyLogLength { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020074)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020074)] [param: In] set; }
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020076), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020076), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string DevStudioNetDir();
     }
